@@ -111,7 +111,7 @@ internal partial class Module1
 			// the camera program; the other switches may appear anywhere and in any case.
 			if (args[0].ToUpper().Equals("/L"))
 			{
-				Process.Start(System.Windows.Forms.Application.StartupPath + "\\LayoutEditor.exe");
+				Process.Start(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "LayoutEditor.exe"));
 				result = 0;
 				return result;
 			}

@@ -111,7 +111,7 @@ namespace Ekran
         private void Ekran2_Load(object sender, EventArgs e)
         {
             System.IO.StreamReader sr = null;
-            this.pictureBox1.BackgroundImage = Image.FromFile(Application.StartupPath + @"\logo.png");
+            this.pictureBox1.BackgroundImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "logo.png"));
             sr = new System.IO.StreamReader(Application.StartupPath + @"\kom2.txt", System.Text.Encoding.Default);
             this.label2.Text = sr.ReadLine();
             this.label3.Text = sr.ReadLine();
