@@ -8,20 +8,6 @@ namespace LayoutEditor
 		private System.ComponentModel.IContainer components = null;
 		
 		/// <summary>
-		/// Disposes resources used by the form.
-		/// </summary>
-		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing) {
-				if (components != null) {
-					components.Dispose();
-				}
-			}
-			base.Dispose(disposing);
-		}
-		
-		/// <summary>
 		/// This method is required for Windows Forms designer support.
 		/// Do not change the method contents inside the source code editor. The Forms designer might
 		/// not be able to load this method if it was changed manually.
@@ -3655,5 +3641,216 @@ namespace LayoutEditor
 			this.PerformLayout();
 
 		}
+		private System.Windows.Forms.TextBox jy0;
+		private System.Windows.Forms.TextBox jz0;
+		private System.Windows.Forms.TextBox jy;
+		private System.Windows.Forms.TextBox jz;
+		private System.Windows.Forms.TextBox jySHIFT;
+		private System.Windows.Forms.TextBox jzSHIFT;
+		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.TextBox jyALT;
+		private System.Windows.Forms.TextBox jzALT;
+		private System.Windows.Forms.Label label4;
+		private System.Windows.Forms.TextBox argZERO;
+		private System.Windows.Forms.TextBox argSHIFT;
+		private System.Windows.Forms.TextBox argALT;
+		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button button2;
+		private System.Windows.Forms.Button button3;
+		private System.Windows.Forms.ComboBox akcjaZERO;
+		private System.Windows.Forms.ComboBox akcjaSHIFT;
+		private System.Windows.Forms.ComboBox akcjaALT;
+		private System.Windows.Forms.Label label23;
+		private System.Windows.Forms.Label label24;
+		private System.Windows.Forms.Label label25;
+		private System.Windows.Forms.CheckBox checkBox1;
+		private System.Windows.Forms.CheckBox checkBox2;
+		private System.Windows.Forms.CheckBox checkBox3;
+		private System.Windows.Forms.Label label26;
+		private System.Windows.Forms.Label label27;
+		private System.Windows.Forms.ComboBox jx0;
+		private System.Windows.Forms.ComboBox jx;
+		private System.Windows.Forms.ComboBox jxSHIFT;
+		private System.Windows.Forms.ComboBox jxALT;
+		private System.Windows.Forms.ComboBox comboBox1;
+		private System.Windows.Forms.ComboBox comboBox2;
+		private System.Windows.Forms.ComboBox comboBox3;
+		private System.Windows.Forms.TextBox symbolALT;
+		private System.Windows.Forms.TextBox symbolSHIFT;
+		private System.Windows.Forms.TextBox symbol;
+		private System.Windows.Forms.Label label28;
+		private System.Windows.Forms.Label label29;
+		private System.Windows.Forms.Label label30;
+		private System.Windows.Forms.Button b05;
+		private System.Windows.Forms.Panel KeyP;
+		private System.Windows.Forms.Button c09;
+		private System.Windows.Forms.Button c05;
+		private System.Windows.Forms.Button c06;
+		private System.Windows.Forms.Button c07;
+		private System.Windows.Forms.Button c08;
+		private System.Windows.Forms.Button c03;
+		private System.Windows.Forms.Button c04;
+		private System.Windows.Forms.Button c02;
+		private System.Windows.Forms.Button c01;
+		private System.Windows.Forms.Button b09;
+		private System.Windows.Forms.Button b08;
+		private System.Windows.Forms.Button b07;
+		private System.Windows.Forms.Button b06;
+		private System.Windows.Forms.Button b04;
+		private System.Windows.Forms.Button b03;
+		private System.Windows.Forms.Button b02;
+		private System.Windows.Forms.Button b01;
+		private System.Windows.Forms.Button b12;
+		private System.Windows.Forms.Button b11;
+		private System.Windows.Forms.Button b15;
+		private System.Windows.Forms.Button b19;
+		private System.Windows.Forms.Button b18;
+		private System.Windows.Forms.Button b17;
+		private System.Windows.Forms.Button b16;
+		private System.Windows.Forms.Button b14;
+		private System.Windows.Forms.Button b13;
+		private System.Windows.Forms.Button b25;
+		private System.Windows.Forms.Button b29;
+		private System.Windows.Forms.Button b28;
+		private System.Windows.Forms.Button b27;
+		private System.Windows.Forms.Button b26;
+		private System.Windows.Forms.Button b24;
+		private System.Windows.Forms.Button b23;
+		private System.Windows.Forms.Button b22;
+		private System.Windows.Forms.Button b21;
+		private System.Windows.Forms.Button b31;
+		private System.Windows.Forms.Button b32;
+		private System.Windows.Forms.Button b33;
+		private System.Windows.Forms.Button b34;
+		private System.Windows.Forms.Button b35;
+		private System.Windows.Forms.Button b39;
+		private System.Windows.Forms.Button b36;
+		private System.Windows.Forms.Button b38;
+		private System.Windows.Forms.Button b37;
+		private System.Windows.Forms.Button b41;
+		private System.Windows.Forms.Button b42;
+		private System.Windows.Forms.Button b43;
+		private System.Windows.Forms.Button b44;
+		private System.Windows.Forms.Button b45;
+		private System.Windows.Forms.Button b46;
+		private System.Windows.Forms.Button b47;
+		private System.Windows.Forms.Button b48;
+		private System.Windows.Forms.Button b49;
+		private System.Windows.Forms.Button b51;
+		private System.Windows.Forms.Button b52;
+		private System.Windows.Forms.Button b53;
+		private System.Windows.Forms.Button b54;
+		private System.Windows.Forms.Button b55;
+		private System.Windows.Forms.Button b56;
+		private System.Windows.Forms.Button b57;
+		private System.Windows.Forms.Button b58;
+		private System.Windows.Forms.Button b59;
+		private System.Windows.Forms.Button b61;
+		private System.Windows.Forms.Button b62;
+		private System.Windows.Forms.Button b63;
+		private System.Windows.Forms.Button b64;
+		private System.Windows.Forms.Button b65;
+		private System.Windows.Forms.Button b66;
+		private System.Windows.Forms.Button b67;
+		private System.Windows.Forms.Button b68;
+		private System.Windows.Forms.Button b69;
+		private System.Windows.Forms.Label label7;
+		private System.Windows.Forms.Label label8;
+		private System.Windows.Forms.Button kNie;
+		private System.Windows.Forms.Button kTak;
+		private System.Windows.Forms.Panel koniecP;
+		private System.Windows.Forms.Label label15;
+		private System.Windows.Forms.Label label16;
+		private System.Windows.Forms.Button u5;
+		private System.Windows.Forms.Button u7;
+		private System.Windows.Forms.Panel MouseP;
+		private System.Windows.Forms.TextBox textBox3;
+		private System.Windows.Forms.Button mLC;
+		private System.Windows.Forms.Button mEXIT;
+		private System.Windows.Forms.Button mCTRL;
+		private System.Windows.Forms.Button mSHIFT;
+		private System.Windows.Forms.Button mRC;
+		private System.Windows.Forms.Button mDC;
+		private System.Windows.Forms.Button mDWN;
+		private System.Windows.Forms.Button mR;
+		private System.Windows.Forms.Button mL;
+		private System.Windows.Forms.Button mUP;
+		private System.Windows.Forms.Button u6;
+		private System.Windows.Forms.Button u3;
+		private System.Windows.Forms.Button u1;
+		private System.Windows.Forms.Button u2;
+		private System.Windows.Forms.Button u4;
+		private System.Windows.Forms.Panel StartP;
+		private System.Windows.Forms.Button s18;
+		private System.Windows.Forms.Button s17;
+		private System.Windows.Forms.Button s16;
+		private System.Windows.Forms.Button s15;
+		private System.Windows.Forms.Button s14;
+		private System.Windows.Forms.Button s13;
+		private System.Windows.Forms.Button s12;
+		private System.Windows.Forms.Button s11;
+		private System.Windows.Forms.Button s10;
+		private System.Windows.Forms.Button s9;
+		private System.Windows.Forms.Button s8;
+		private System.Windows.Forms.Button s7;
+		private System.Windows.Forms.Button s6;
+		private System.Windows.Forms.Button s5;
+		private System.Windows.Forms.Button s4;
+		private System.Windows.Forms.Button s3;
+		private System.Windows.Forms.Button s2;
+		private System.Windows.Forms.Button s1;
+		private System.Windows.Forms.Button u8;
+		private System.Windows.Forms.Button b50;
+		private System.Windows.Forms.Button b40;
+		private System.Windows.Forms.Button b30;
+		private System.Windows.Forms.Button b20;
+		private System.Windows.Forms.Button b10;
+		private System.Windows.Forms.Button b00;
+		private System.Windows.Forms.Panel panel2;
+		private System.Windows.Forms.Button u10;
+		private System.Windows.Forms.Button u9;
+		private System.Windows.Forms.Panel panel1;
+		private System.Windows.Forms.NumericUpDown numericUpDown1;
+		private System.Windows.Forms.CheckBox SHIFT;
+		private System.Windows.Forms.CheckBox ALT;
+		private System.Windows.Forms.Button c00;
+		private System.Windows.Forms.ComboBox jx0SHIFT;
+		private System.Windows.Forms.Label label9;
+		private System.Windows.Forms.TextBox jz0SHIFT;
+		private System.Windows.Forms.TextBox jy0SHIFT;
+		private System.Windows.Forms.ComboBox jx0ALT;
+		private System.Windows.Forms.Label label10;
+		private System.Windows.Forms.TextBox jz0ALT;
+		private System.Windows.Forms.TextBox jy0ALT;
+		private System.Windows.Forms.Button a0;
+		private System.Windows.Forms.Button a;
+		private System.Windows.Forms.Button aS0;
+		private System.Windows.Forms.Button aS;
+		private System.Windows.Forms.Button aA0;
+		private System.Windows.Forms.Button aA;
+		private System.Windows.Forms.TextBox size;
+		private System.Windows.Forms.TextBox sizeSHIFT;
+		private System.Windows.Forms.TextBox sizeALT;
+		private System.Windows.Forms.Button button4;
+		private System.Windows.Forms.Button button5;
+		private System.Windows.Forms.Button button6;
+		private System.Windows.Forms.Label label11;
+		private System.Windows.Forms.Label label12;
+		private System.Windows.Forms.Label label13;
+		private System.Windows.Forms.Panel panel3;
+		private System.Windows.Forms.Label label5;
+		private System.Windows.Forms.HScrollBar hScrollBar1;
+		private System.Windows.Forms.Button sPrzeg;
+		private System.Windows.Forms.Button sDzw;
+		private System.Windows.Forms.Label label6;
+		private System.Windows.Forms.Button sUlub;
+		private System.Windows.Forms.Panel panel5;
+		private System.Windows.Forms.Button sMinus;
+		private System.Windows.Forms.Button sPlus;
+		private System.Windows.Forms.HScrollBar mouseSpeed;
+		private System.Windows.Forms.Label label14;
+		private System.Windows.Forms.Button sOpU;
 	}
 }

@@ -303,7 +303,7 @@ namespace LayoutEditor
                 {
                     for (int j = 0; j < 7; j++)
                     {
-                        buttons[0, j + 1, i].Text = getItem(0, j + 1, i).symALT;
+                        buttons[0, j + 1, i].Text = getItem(0, j + 1, i).AltSymbol;
                         changeButt(0, j + 1, i, 2);
 
                     }
@@ -313,12 +313,12 @@ namespace LayoutEditor
             {
                 // With SHIFT and ALT both on, column 1 is skipped and keeps its previous caption.
                 // The other columns show the alt symbol upper-cased in the current culture, using
-                // the alt font. A null symALT throws here.
+                // the alt font. A null AltSymbol throws here.
                 for (int i = 2; i < 10; i++)
                 {
                     for (int j = 0; j < 7; j++)
                     {
-                        buttons[0, j + 1, i].Text = getItem(0, j + 1, i).symALT.ToUpper();
+                        buttons[0, j + 1, i].Text = getItem(0, j + 1, i).AltSymbol.ToUpper();
                         changeButt(0, j + 1, i, 2);
 
                     }
@@ -330,7 +330,7 @@ namespace LayoutEditor
                 {
                     for (int j = 0; j < 7; j++)
                     {
-                        buttons[0, j + 1, i].Text = getItem(0, j + 1, i).sym;
+                        buttons[0, j + 1, i].Text = getItem(0, j + 1, i).Symbol;
                         changeButt(0, j + 1, i, 0);
                     }
                 }
@@ -343,25 +343,25 @@ namespace LayoutEditor
         /// </summary>
         private void wczytajBevent(int ix, int iy, int iz)
         {
-            jx0.SelectedIndex = getItem(ix, iy, iz).fx0;
-            jx.SelectedIndex = getItem(ix, iy, iz).fx;
+            jx0.SelectedIndex = getItem(ix, iy, iz).StartX;
+            jx.SelectedIndex = getItem(ix, iy, iz).EndX;
             jx0SHIFT.SelectedIndex = getItem(ix, iy, iz).fx0SHIFT;
             jxSHIFT.SelectedIndex = getItem(ix, iy, iz).fxSHIFT;
-            jx0ALT.SelectedIndex = getItem(ix, iy, iz).fx0ALT;
-            jxALT.SelectedIndex = getItem(ix, iy, iz).fxALT;
-            jy0.Text = getItem(ix, iy, iz).fy0.ToString();
-            jy.Text = getItem(ix, iy, iz).fy.ToString();
+            jx0ALT.SelectedIndex = getItem(ix, iy, iz).AltStartX;
+            jxALT.SelectedIndex = getItem(ix, iy, iz).AltEndX;
+            jy0.Text = getItem(ix, iy, iz).StartY.ToString();
+            jy.Text = getItem(ix, iy, iz).EndY.ToString();
             jy0SHIFT.Text = getItem(ix, iy, iz).fy0SHIFT.ToString();
             jySHIFT.Text = getItem(ix, iy, iz).fySHIFT.ToString();
-            jy0ALT.Text = getItem(ix, iy, iz).fy0ALT.ToString();
-            jyALT.Text = getItem(ix, iy, iz).fyALT.ToString();
-            jz0.Text = getItem(ix, iy, iz).fz0.ToString();
-            jz.Text = getItem(ix, iy, iz).fz.ToString();
+            jy0ALT.Text = getItem(ix, iy, iz).AltStartY.ToString();
+            jyALT.Text = getItem(ix, iy, iz).AltEndY.ToString();
+            jz0.Text = getItem(ix, iy, iz).StartZ.ToString();
+            jz.Text = getItem(ix, iy, iz).EndZ.ToString();
             jz0SHIFT.Text = getItem(ix, iy, iz).fz0SHIFT.ToString();
             jzSHIFT.Text = getItem(ix, iy, iz).fzSHIFT.ToString();
 
-            jz0ALT.Text = getItem(ix, iy, iz).fz0ALT.ToString();
-            jzALT.Text = getItem(ix, iy, iz).fzALT.ToString();
+            jz0ALT.Text = getItem(ix, iy, iz).AltStartZ.ToString();
+            jzALT.Text = getItem(ix, iy, iz).AltEndZ.ToString();
 
             akcjaZERO.SelectedIndex = getItem(ix, iy, iz).action;
             akcjaSHIFT.SelectedIndex = getItem(ix, iy, iz).actionSHIFT;
@@ -372,9 +372,9 @@ namespace LayoutEditor
             checkBox1.Checked = getItem(ix, iy, iz).release;
             checkBox2.Checked = getItem(ix, iy, iz).releaseSHIFT;
             checkBox3.Checked = getItem(ix, iy, iz).releaseALT;
-            symbol.Text = getItem(ix, iy, iz).sym;
+            symbol.Text = getItem(ix, iy, iz).Symbol;
             symbolSHIFT.Text = getItem(ix, iy, iz).symSHIFT;
-            symbolALT.Text = getItem(ix, iy, iz).symALT;
+            symbolALT.Text = getItem(ix, iy, iz).AltSymbol;
 
             // Combo index 1 stands for the Wingdings flag and 0 for Arial, matching changeButt.
             if (getItem(ix, iy, iz).font == false)
@@ -847,9 +847,8 @@ namespace LayoutEditor
             try
             {
                 ser = new XmlSerializer(typeof(Bevent[]));
-                // FileMode.Truncate requires layout.xml to exist already. When it does not, the
-                // exception is caught and nothing is saved.
-                myStream = new FileStream(System.Windows.Forms.Application.StartupPath + @"\layout.xml", FileMode.Truncate);
+                // FileMode.Create makes layout.xml when it is missing and empties it otherwise.
+                myStream = new FileStream(System.Windows.Forms.Application.StartupPath + @"\layout.xml", FileMode.Create);
                 ser.Serialize(myStream, bevent);
                 myStream.Close();
             }
