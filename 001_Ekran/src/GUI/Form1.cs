@@ -211,6 +211,175 @@ namespace GUI
 			ButtonLayoutHelper.getInstance().buttonset(timer1 ,buttons,panele,mouseSpeed,hScrollBar1);
 		}
 		/// <summary>
+		/// Fills buttons with the keyboard's slots as the layout editor numbers them (this form has
+		/// no row 0: those slots stay null) and panele with the panels in panel-number order, then
+		/// starts the monitor on its own block and, for /W, the chart on the same block.
+		/// </summary>
+		private unsafe void Przygotuj()
+		{
+			buttons = new System.Windows.Forms.Button[2, 8, 10];
+			buttons[0, 1, 0] = GridButton00;
+			buttons[0, 1, 1] = GridButton01;
+			buttons[0, 1, 2] = GridButton02;
+			buttons[0, 1, 3] = GridButton03;
+			buttons[0, 1, 4] = GridButton04;
+			buttons[0, 1, 5] = GridButton05;
+			buttons[0, 1, 6] = GridButton06;
+			buttons[0, 1, 7] = GridButton07;
+			buttons[0, 1, 8] = GridButton08;
+			buttons[0, 1, 9] = GridButton09;
+
+			buttons[0, 2, 0] = GridButton10;
+			buttons[0, 2, 1] = GridButton11;
+			buttons[0, 2, 2] = GridButton12;
+			buttons[0, 2, 3] = GridButton13;
+			buttons[0, 2, 4] = GridButton14;
+			buttons[0, 2, 5] = GridButton15;
+			buttons[0, 2, 6] = GridButton16;
+			buttons[0, 2, 7] = GridButton17;
+			buttons[0, 2, 8] = GridButton18;
+			buttons[0, 2, 9] = GridButton19;
+
+			buttons[0, 3, 0] = GridButton20;
+			buttons[0, 3, 1] = GridButton21;
+			buttons[0, 3, 2] = GridButton22;
+			buttons[0, 3, 3] = GridButton23;
+			buttons[0, 3, 4] = GridButton24;
+			buttons[0, 3, 5] = GridButton25;
+			buttons[0, 3, 6] = GridButton26;
+			buttons[0, 3, 7] = GridButton27;
+			buttons[0, 3, 8] = GridButton28;
+			buttons[0, 3, 9] = GridButton29;
+
+			buttons[0, 4, 0] = GridButton30;
+			buttons[0, 4, 1] = GridButton31;
+			buttons[0, 4, 2] = GridButton32;
+			buttons[0, 4, 3] = GridButton33;
+			buttons[0, 4, 4] = GridButton34;
+			buttons[0, 4, 5] = GridButton35;
+			buttons[0, 4, 6] = GridButton36;
+			buttons[0, 4, 7] = GridButton37;
+			buttons[0, 4, 8] = GridButton38;
+			buttons[0, 4, 9] = GridButton39;
+
+			buttons[0, 5, 0] = GridButton40;
+			buttons[0, 5, 1] = GridButton41;
+			buttons[0, 5, 2] = GridButton42;
+			buttons[0, 5, 3] = GridButton43;
+			buttons[0, 5, 4] = GridButton44;
+			buttons[0, 5, 5] = GridButton45;
+			buttons[0, 5, 6] = GridButton46;
+			buttons[0, 5, 7] = GridButton47;
+			buttons[0, 5, 8] = GridButton48;
+			buttons[0, 5, 9] = GridButton49;
+
+			buttons[0, 6, 0] = GridButton50;
+			buttons[0, 6, 1] = GridButton51;
+			buttons[0, 6, 2] = GridButton52;
+			buttons[0, 6, 3] = GridButton53;
+			buttons[0, 6, 4] = GridButton54;
+			buttons[0, 6, 5] = GridButton55;
+			buttons[0, 6, 6] = GridButton56;
+			buttons[0, 6, 7] = GridButton57;
+			buttons[0, 6, 8] = GridButton58;
+			buttons[0, 6, 9] = GridButton59;
+
+			buttons[0, 7, 0] = GridButton50;
+			buttons[0, 7, 1] = GridButton61;
+			buttons[0, 7, 2] = GridButton62;
+			buttons[0, 7, 3] = GridButton63;
+			buttons[0, 7, 4] = GridButton64;
+			buttons[0, 7, 5] = GridButton65;
+			buttons[0, 7, 6] = GridButton66;
+			buttons[0, 7, 7] = GridButton67;
+			buttons[0, 7, 8] = GridButton68;
+			buttons[0, 7, 9] = GridButton69;
+
+			buttons[1, 1, 0] = GridButton00;
+			buttons[1, 1, 1] = MouseLeftButton;
+			buttons[1, 1, 2] = MouseUpButton;
+			buttons[1, 1, 3] = MouseRightButton;
+			buttons[1, 1, 4] = MouseDownButton;
+			buttons[1, 1, 5] = MouseDoubleClickButton;
+			buttons[1, 1, 6] = MouseLeftClickButton;
+			buttons[1, 1, 7] = MouseRightClickButton;
+			buttons[1, 1, 8] = MouseLeftButton;
+			buttons[1, 1, 9] = MouseUpButton;
+
+			buttons[1, 2, 0] = GridButton10;
+			buttons[1, 2, 1] = MouseRightButton;
+			buttons[1, 2, 2] = MouseDownButton;
+			buttons[1, 2, 3] = MouseDoubleClickButton;
+			buttons[1, 2, 4] = MouseLeftClickButton;
+			buttons[1, 2, 5] = MouseRightClickButton;
+			buttons[1, 2, 6] = mSHIFT;
+			buttons[1, 2, 7] = MouseCtrlButton;
+			buttons[1, 2, 8] = mEXIT;
+
+			buttons[1, 3, 0] = GridButton20;
+			buttons[1, 3, 1] = StartButton1;
+			buttons[1, 3, 2] = StartButton2;
+			buttons[1, 3, 3] = StartButton3;
+			buttons[1, 3, 4] = StartButton4;
+			buttons[1, 3, 5] = StartButton5;
+			buttons[1, 3, 6] = StartButton6;
+			buttons[1, 3, 7] = StartButton7;
+			buttons[1, 3, 8] = StartButton8;
+			buttons[1, 3, 9] = StartButton9;
+
+			buttons[1, 4, 0] = GridButton30;
+			buttons[1, 4, 1] = StartButton10;
+			buttons[1, 4, 2] = StartButton11;
+			buttons[1, 4, 3] = StartButton12;
+			buttons[1, 4, 4] = StartButton13;
+			buttons[1, 4, 5] = StartButton14;
+			buttons[1, 4, 6] = StartButton15;
+			buttons[1, 4, 7] = StartButton16;
+			buttons[1, 4, 8] = StartButton17;
+			buttons[1, 4, 9] = StartButton18;
+
+			buttons[1, 5, 0] = GridButton40;
+			buttons[1, 5, 1] = UtilityButton1;
+			buttons[1, 5, 2] = UtilityButton2;
+			buttons[1, 5, 3] = UtilityButton3;
+			buttons[1, 5, 4] = UtilityButton4;
+			buttons[1, 5, 5] = UtilityButton5;
+			buttons[1, 5, 6] = UtilityButton6;
+			buttons[1, 5, 7] = UtilityButton7;
+			buttons[1, 5, 8] = UtilityButton8;
+			buttons[1, 5, 9] = UtilityButton9;
+
+			buttons[1, 6, 0] = GridButton50;
+			buttons[1, 6, 1] = UtilityButton10;
+
+			buttons[1, 7, 0] = GridButton62;
+			buttons[1, 7, 1] = OptionsButton;
+			buttons[1, 7, 2] = SoundButton;
+			buttons[1, 7, 3] = sUlub;
+			buttons[1, 7, 4] = sPrzeg;
+			buttons[1, 7, 5] = sMinus;
+			buttons[1, 7, 6] = sPlus;
+			buttons[1, 7, 7] = YesButton;
+			buttons[1, 7, 8] = NoButton;
+			panele = new System.Windows.Forms.Panel[] { KeyP, MouseP, StartP, panel2, panel3, koniecP };
+
+			bLink* block = bLink.AllocBlock();
+			ActiveWorker = new thread1();
+			ActiveWorker.blink = block;
+			if (IfRotate)
+			{
+				block->rotate = 1;
+			}
+			threadzik = new Thread(ActiveWorker.RunMonitor);
+			threadzik.IsBackground = true;
+			threadzik.Start();
+			if (ShowChart)
+			{
+				GuiCharts.EyeBlinkChart chart = new GuiCharts.EyeBlinkChart(block);
+				chart.Show();
+			}
+		}
+		/// <summary>
 		/// Releases the designer component container. It is guarded because components starts as
 		/// null and stays null if nothing was ever added to it.
 		/// </summary>
@@ -220,6 +389,14 @@ namespace GUI
 			{
 				components.Dispose();
 			}
+		}
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				rw();
+			}
+			base.Dispose(disposing);
 		}
 	}
 }
