@@ -39,11 +39,22 @@ namespace GUI
 				return;
 			}
 			_IplImage* frame = block->frame;
-			Bitmap image;
-			using (Bitmap view = new Bitmap(frame->width, frame->height, frame->widthStep, PixelFormat.Format24bppRgb, (IntPtr)frame->imageData))
+			// Pixels copied into a 32-bit bitmap: libgdiplus blanks a copy of a bitmap over foreign memory and draws no 24-bit image.
+			Bitmap image = new Bitmap(frame->width, frame->height, PixelFormat.Format32bppArgb);
+			BitmapData data = image.LockBits(new Rectangle(0, 0, frame->width, frame->height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
+			for (int y = 0; y < frame->height; y++)
 			{
-				image = new Bitmap(view);
+				byte* source = frame->imageData + y * frame->widthStep;
+				byte* target = (byte*)data.Scan0 + y * data.Stride;
+				for (int x = 0; x < frame->width; x++)
+				{
+					target[4 * x] = source[3 * x];
+					target[4 * x + 1] = source[3 * x + 1];
+					target[4 * x + 2] = source[3 * x + 2];
+					target[4 * x + 3] = 255;
+				}
 			}
+			image.UnlockBits(data);
 			using (Graphics g = Graphics.FromImage(image))
 			{
 				g.DrawRectangle(Pens.Lime, Module1.EyeArea);
