@@ -58,6 +58,14 @@ public class StartTests
 		Assert.NotNull(keyboard);
 		Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is GUI.podglad);
 		Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is GUI.Splash);
+		// No webcam here: the monitor's message is closed, so that its thread ends too.
+		Form message = null;
+		for (int i = 0; i < 50 && message == null; i++)
+		{
+			Thread.Sleep(200);
+			message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "ERREUR");
+		}
+		message.BeginInvoke(new MethodInvoker(message.Close));
 		keyboard.Invoke(new MethodInvoker(keyboard.Close));
 		Assert.True(main.Join(10000));
 
