@@ -376,6 +376,9 @@ namespace GUI
 			if (ShowChart)
 			{
 				GuiCharts.EyeBlinkChart chart = new GuiCharts.EyeBlinkChart(block);
+				// Below the keyboard, at the screen's bottom left.
+				chart.StartPosition = FormStartPosition.Manual;
+				chart.Location = new Point(0, Screen.PrimaryScreen.WorkingArea.Bottom - chart.Height);
 				chart.Show();
 			}
 		}

@@ -23,8 +23,9 @@ namespace GUI
 			this.form.pictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
 			this.Controls.Add(this.form.pictureBox);
 			this.ClientSize = new Size(320, 240);
+			// Beside the keyboard: at the screen's top right.
 			this.StartPosition = FormStartPosition.Manual;
-			this.Location = new Point(0, 0);
+			this.Location = new Point(Screen.PrimaryScreen.WorkingArea.Right - this.Width, 0);
 			this.Text = "podglad";
 			this.timer1.Interval = 100;
 			this.timer1.Tick += new EventHandler(this.timer1_Tick);
