@@ -227,41 +227,15 @@ public class ButtonLayoutHelper
 					mouse_event(MOUSEEVENTF_RIGHTDOWN | MOUSEEVENTF_RIGHTUP, (uint)c.X, (uint)c.Y, 0, UIntPtr.Zero);
 				break;
 			case 5:
-				if (usunProgram)
-				{
-					usunProgram = false;
-					ustawSlot(but, b, "+");
-				}
-				else if (but.Text == "+")
-				{
-					if (Clipboard.ContainsText())
-						ustawSlot(but, b, Clipboard.GetText());
-				}
-				else
-				{
-					Process.Start(but.Text);
-				}
+				slot(ref usunProgram, but, b, tekst => Process.Start(tekst));
 				break;
 			case 6:
 				usunProgram = true;
 				break;
 			case 7:
-				if (usunUlubiony)
-				{
-					usunUlubiony = false;
-					ustawSlot(but, b, "+");
-				}
-				else if (but.Text == "+")
-				{
-					if (Clipboard.ContainsText())
-						ustawSlot(but, b, Clipboard.GetText());
-				}
-				else
-				{
-					// Mono's shell execute does not hand an address on to the desktop's opener
-					// (xdg-open), so the opener is started by name.
-					Process.Start("xdg-open", but.Text);
-				}
+				// Mono's shell execute does not hand an address on to the desktop's opener
+				// (xdg-open), so the opener is started by name.
+				slot(ref usunUlubiony, but, b, tekst => Process.Start("xdg-open", tekst));
 				break;
 			case 8:
 				usunUlubiony = true;
@@ -300,6 +274,28 @@ public class ButtonLayoutHelper
 		{
 			tryb = 0;
 			zmienklawiature();
+		}
+	}
+
+	/// <summary>
+	/// A launcher or favourite slot: emptied ("+") when its remove key came just before, filled from
+	/// the clipboard when empty, otherwise its caption is started.
+	/// </summary>
+	private void slot(ref bool usun, Button but, Bevent b, Action<string> uruchom)
+	{
+		if (usun)
+		{
+			usun = false;
+			ustawSlot(but, b, "+");
+		}
+		else if (but.Text == "+")
+		{
+			if (Clipboard.ContainsText())
+				ustawSlot(but, b, Clipboard.GetText());
+		}
+		else
+		{
+			uruchom(but.Text);
 		}
 	}
 
