@@ -43,6 +43,44 @@ public class EditorTests : IDisposable
 		return Get<Control>(name).Text;
 	}
 
+	/// <summary>Clicks the button; true if it showed an "ERREUR" message, which is closed here.</summary>
+	private bool ClickSaysError(string name)
+	{
+		bool said = false;
+		using (Timer watch = new Timer { Interval = 100 })
+		{
+			watch.Tick += (s, e) =>
+			{
+				Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "ERREUR");
+				if (message != null)
+				{
+					said = true;
+					message.Close();
+				}
+			};
+			watch.Start();
+			Click(name);
+		}
+		return said;
+	}
+
+	/// <summary>Runs the steps on bin/layout.xml (their argument), then puts the file back.</summary>
+	private static void KeepingLayoutXml(Action<string> steps)
+	{
+		string path = Path.Combine(ProgramFolder.Path, "layout.xml");
+		string copy = Path.GetTempFileName();
+		File.Copy(path, copy, true);
+		try
+		{
+			steps(path);
+		}
+		finally
+		{
+			File.Copy(copy, path, true);
+			File.Delete(copy);
+		}
+	}
+
 	private static string Xml(Bevent[] layout)
 	{
 		StringWriter w = new StringWriter();
@@ -88,10 +126,7 @@ public class EditorTests : IDisposable
 	[Fact]
 	public void SavedKeyComesBackFromANewFileWithItsShiftAndAltEndLayers()
 	{
-		string path = Path.Combine(ProgramFolder.Path, "layout.xml");
-		string copy = Path.GetTempFileName();
-		File.Copy(path, copy, true);
-		try
+		KeepingLayoutXml(path =>
 		{
 			File.Delete(path);
 			Click("b02");
@@ -108,12 +143,23 @@ public class EditorTests : IDisposable
 			Assert.Equal(1, Get<ComboBox>("jxALT").SelectedIndex);
 			Assert.Equal("4", Text("jyALT"));
 			Assert.Equal("q", Text("symbol"));
-		}
-		finally
+		});
+	}
+
+	[Fact]
+	public void EnregistrerAndOuvrirSayWhenLayoutXmlFails_AndKeepTheKeys()
+	{
+		KeepingLayoutXml(path =>
 		{
-			File.Copy(copy, path, true);
-			File.Delete(copy);
-		}
+			using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.None))
+			{
+				Assert.True(ClickSaysError("button2"));
+			}
+			File.WriteAllText(path, "<ArrayOfBevent><Bevent>");
+			Assert.True(ClickSaysError("button1"));
+			Click("b02");
+			Assert.Equal("a", Text("symbol"));
+		});
 	}
 
 	[Fact]

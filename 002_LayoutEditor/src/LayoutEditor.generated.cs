@@ -856,6 +856,11 @@ namespace LayoutEditor
             {
                 exc = exc1;
                 String a = exc.StackTrace;
+                MessageBox.Show(exc.Message, "ERREUR");
+            }
+            finally
+            {
+                myStream?.Close();
             }
         }
 
@@ -885,16 +890,22 @@ namespace LayoutEditor
                 // fetched.
                 textReader.XmlResolver = null;
                 reader = textReader;
-                // If deserialization fails after this clear, bevent keeps its length but holds
-                // only nulls.
+                // A file that fails to deserialize throws here, before the clear, so bevent keeps
+                // its previous content.
+                Bevent[] wczytane = (ser.Deserialize(reader)) as Bevent[];
                 System.Array.Clear(bevent, 0, bevent.Length);
-                bevent = (ser.Deserialize(reader)) as Bevent[];
+                bevent = wczytane;
                 myStream.Close();
             }
             catch (System.Exception exc1)
             {
                 exc = exc1;
                 String a = exc.StackTrace;
+                MessageBox.Show(exc.Message, "ERREUR");
+            }
+            finally
+            {
+                myStream?.Close();
             }
         }
 
