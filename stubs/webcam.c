@@ -1,13 +1,13 @@
 /*
  * Stand-in for the webcam (a device these machines lack), built into bin/ as the library that
- * Mono loads for "opencv_highgui". It exports the three camera functions Module1 imports.
+ * Mono loads for "opencv_highgui". It exports the four camera functions Module1 imports.
  * The "camera" is the series of image files named by the environment variable CAMERA_FRAMES, a
  * printf pattern such as frames/%03d.png, read by the real OpenCV (videoio's image-sequence
  * capture); without CAMERA_FRAMES there is no webcam. Frames come at a camera's pace, about 20 a
  * second, and the series starts over at its end.
  *
  * C++ (built with g++ -x c++): OpenCV 4.6 keeps its C capture functions only as shells that open
- * nothing, so the files are read through cv::VideoCapture. The three names below are videoio's
+ * nothing, so the files are read through cv::VideoCapture. The four names below are videoio's
  * own too; nothing here calls them.
  */
 #include <opencv2/core/types_c.h>
@@ -63,4 +63,10 @@ extern "C" IplImage *cvQueryFrame(CvCapture *capture)
 	camera->files.retrieve(camera->frame);
 	camera->image = cvIplImage(camera->frame);
 	return &camera->image;
+}
+
+extern "C" void cvReleaseCapture(CvCapture **capture)
+{
+	delete (Camera *)*capture;
+	*capture = NULL;
 }

@@ -17,6 +17,9 @@ internal partial class Module1
 	[DllImport("opencv_highgui", CallingConvention = CallingConvention.Cdecl)]
 	public static extern unsafe _IplImage* cvQueryFrame(CvCapture* capture);
 
+	[DllImport("opencv_highgui", CallingConvention = CallingConvention.Cdecl)]
+	public static extern unsafe void cvReleaseCapture(CvCapture** capture);
+
 	internal static unsafe void InitMvStorage()
 	{
 		mv = cvCreateMemStorage(0);
@@ -52,6 +55,8 @@ internal partial class Module1
 		}
 		else
 		{
+			// The capture that gives no frame is released, so the device is free again.
+			cvReleaseCapture(&result);
 			result2 = null;
 		}
 		return result2;

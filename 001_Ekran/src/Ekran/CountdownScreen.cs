@@ -166,6 +166,7 @@ namespace Ekran
             this.label4.Text = sr.ReadLine();
             this.label1.Text = sr.ReadLine();
             this.label6.Text = sr.ReadLine();
+            sr.Close();
             this.sp = new System.Media.SoundPlayer(Application.StartupPath + @"\robotic03.wav");
         }
 

@@ -115,6 +115,7 @@ namespace Ekran
             sr = new System.IO.StreamReader(Application.StartupPath + @"\kom2.txt", System.Text.Encoding.Default);
             this.label2.Text = sr.ReadLine();
             this.label3.Text = sr.ReadLine();
+            sr.Close();
         }
 
         /// <summary>

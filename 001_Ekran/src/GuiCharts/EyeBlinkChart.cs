@@ -60,6 +60,8 @@ namespace GuiCharts
 					{
 						this.components.Dispose();
 					}
+					this.g.Dispose();
+					this.font.Dispose();
 				}
 				finally
 				{
@@ -112,13 +114,25 @@ namespace GuiCharts
             }
             else
             {
-                sw = new System.IO.StreamWriter(Application.StartupPath + @"\wykres.log");
-                for (i = 0; i < values.Length; i++)
+                // A log that cannot be written goes to the journal; the sweep starts over all the same.
+                try
                 {
-                    sw.WriteLine(values[i] + " " + clicks[i]);
+                    sw = new System.IO.StreamWriter(Application.StartupPath + @"\wykres.log");
+                    for (i = 0; i < values.Length; i++)
+                    {
+                        sw.WriteLine(values[i] + " " + clicks[i]);
+                    }
+                    sw.Flush();
+                    sw.Close();
                 }
-                sw.Flush();
-                sw.Close();
+                catch (Exception caught)
+                {
+                    BlackBox.writeLog(caught.Message);
+                }
+                finally
+                {
+                    sw?.Close();
+                }
                 this.x = 0;
                 this.x0 = 0;
                 this.g.Clear(Color.White);
@@ -126,7 +140,7 @@ namespace GuiCharts
             // The frame and scales are redrawn every tick because the clear above erases them. A
             // value v is plotted at pixel v + 10, so v = 100 lands on 110, the 50% mark, and v =
             // 200 lands on 0%.
-            this.pioro = new Pen(Color.Black);
+            this.pioro = Pens.Black;
             this.g.DrawLine(this.pioro, 0, 260, 900, 260);
             this.g.DrawLine(this.pioro, 0, 0, 900, 0);
             this.g.DrawLine(this.pioro, 0, 0, 0, 260);
@@ -172,7 +186,7 @@ namespace GuiCharts
             this.g.DrawString("20s", this.font, this.brush, 800f, 16f);
             this.g.DrawString("Corrélation entre l'image actuelle des yeux et le mod?le de référence des yeux ouverts", this.font, this.brush, 2f, 230f);
             this.g.DrawString("Temps", this.font, this.brush, 855f, 16f);
-            this.pioro = new Pen(Color.Blue);
+            this.pioro = Pens.Blue;
             this.g.DrawEllipse(this.pioro, 730, 230, 20, 20);
             this.g.DrawString("Clin détecté ", this.font, this.brush, 755f, 233f);
             // The flag is read and then zeroed, so one detection marks a single sample.
@@ -180,15 +194,16 @@ namespace GuiCharts
             *((sbyte*)((byte*)this.bb + 61)) = 0;
             this.y = *((int*)((byte*)this.bb + 1224));
             values[this.x / 2] = this.y;
-            this.pioro = new Pen(Color.Red);
-            // The whole sweep from 0 to x is redrawn on every tick.
+            this.pioro = Pens.Red;
+            // The whole sweep from 0 to x is redrawn on every tick; its first point has no previous one.
+            this.y0 = values[0];
             for (i = 0; i <= this.x; i += 2)
             {
                 if (clicks[i / 2])
                 {
-                    this.pioro = new Pen(Color.Blue);
+                    this.pioro = Pens.Blue;
                     this.g.DrawEllipse(this.pioro, i - 9, 90, 20, 20);
-                    this.pioro = new Pen(Color.Red);
+                    this.pioro = Pens.Red;
                 }
                 this.y = values[i / 2];
                 // Values of 201 or more are skipped and not kept as the previous point. The line
