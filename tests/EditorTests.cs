@@ -10,7 +10,7 @@ using LayoutEditor;
 using Xunit;
 
 /// <summary>
-/// The layout editor's jobs (PLAN.md), driven through the real Form1 loaded from bin/layout.xml.
+/// The layout editor, driven through the real Form1 loaded from bin/layout.xml.
 /// </summary>
 public class EditorTests : IDisposable
 {

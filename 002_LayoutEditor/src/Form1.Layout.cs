@@ -47,9 +47,8 @@ namespace LayoutEditor
 
         private void numericUpDown1_ValueChanged(object sender, EventArgs e)
         {
-            decimal d = numericUpDown1.Value;
             // The cast truncates the decimal. Values outside 0 to 5 hide every panel.
-            ZmienPanel((int)d);
+            ZmienPanel((int)numericUpDown1.Value);
         }
         public void ZmienPanel(int numer)
         {
@@ -421,18 +420,12 @@ namespace LayoutEditor
         /// </summary>
         private void b02_Click(object sender, EventArgs e)
         {
-            Button but = null;
-            String iyS = null;
-            String izS = null;
-            
+            Button but = (Button)sender;
+            String iyS;
+            String izS;
             int iy;
             int iz;
             int ia;
-            Exception exc = null;
-            Exception exc1 = null;
-            
-
-            but = (Button)sender;
             // c names carry the row and column digits directly, so c07 is row 0, column 7. A
             // non-digit character leaves 0 from TryParse.
             if (but.Name.Substring(0, 1).Equals("c"))
@@ -508,13 +501,10 @@ namespace LayoutEditor
                     {
                         // The previous selection may point outside the grid or at an empty slot.
                         // The catch lets the new selection go ahead anyway.
-                        Color defolt = Color.Black;
-                        buttons[aktx, akty, aktz].ForeColor = defolt;
+                        buttons[aktx, akty, aktz].ForeColor = Color.Black;
                     }
-                    catch (Exception exc2)
+                    catch (Exception)
                     {
-                        exc1 = exc2;
-                        String a = exc1.StackTrace;
                     }
                     aktx = ia;
                     akty = iy;
@@ -522,13 +512,10 @@ namespace LayoutEditor
 
                     try
                     {
-                        Color kolor = Color.DeepPink;
-                        buttons[aktx, akty, aktz].ForeColor = kolor;
+                        buttons[aktx, akty, aktz].ForeColor = Color.DeepPink;
                     }
-                    catch (System.Exception exc3)
+                    catch (Exception)
                     {
-                        exc = exc3;
-                        String a = exc.StackTrace;
                     }
                     wczytajBevent(ia, iy, iz);
                     break;
@@ -558,19 +545,6 @@ namespace LayoutEditor
         /// </summary>
         private void oznaczPola()
         {
-            Exception exc1 = null;
-            Exception exc2 = null;
-            Exception exc3 = null;
-            Exception exc4 = null;
-            Exception exc5 = null;
-            Exception exc6 = null;
-            Exception exc7 = null;
-            Exception exc8 = null;
-            Exception exc9 = null;
-            Exception exc10 = null;
-            Exception exc11 = null;
-            Exception exc12 = null;
-            Exception exc13 = null;
             // A value of -1 means no target is selected. The catches swallow index and null errors
             // from out-of-range coordinates or empty layer 1 slots, so one bad target does not
             // stop the rest.
@@ -578,80 +552,62 @@ namespace LayoutEditor
             {
                 if(x0!=-1)
                 {
-                    Color co = Color.White;
-                    buttons[x0, y0, z0].BackColor = co;
+                    buttons[x0, y0, z0].BackColor = Color.White;
                 }
                 
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc1 = exc;
-                String a = exc1.StackTrace;
             }
             try
             {
                 if (x!=-1)
                 {
-                    Color co = Color.White;
-                    buttons[x, y, z].BackColor =co;
+                    buttons[x, y, z].BackColor = Color.White;
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc2 = exc;
-                String a = exc2.StackTrace;
             }
             try
             {
                 if (x0SHIFT != -1)
                 {
-                    Color co = Color.White;
-                    buttons[x0SHIFT, y0SHIFT, z0SHIFT].BackColor = co;
+                    buttons[x0SHIFT, y0SHIFT, z0SHIFT].BackColor = Color.White;
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc3 = exc;
-                String a = exc3.StackTrace;
             }
             try
             {
                 if (xSHIFT != -1)
                 {
-                    Color co = Color.White;
-                    buttons[xSHIFT, ySHIFT, zSHIFT].BackColor = co;
+                    buttons[xSHIFT, ySHIFT, zSHIFT].BackColor = Color.White;
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc4 = exc;
-                String a = exc4.StackTrace;
             }
             try
             {
                 if (x0ALT != -1)
                 {
-                    Color co = Color.White;
-                    buttons[x0ALT, y0ALT, z0ALT].BackColor = co;
+                    buttons[x0ALT, y0ALT, z0ALT].BackColor = Color.White;
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc5 = exc;
-                String a = exc5.StackTrace;
             }
             try
             {
                 if (xALT != -1)
                 {
-                    Color co = Color.White;
-                    buttons[xALT, yALT, zALT].BackColor = co;
+                    buttons[xALT, yALT, zALT].BackColor = Color.White;
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc6 = exc;
-                String a = exc6.StackTrace;
             }
             // The old highlights are whitened above before the new coordinates are read here.
             // Reversing the order would leave stale colours on the grid.
@@ -674,15 +630,12 @@ namespace LayoutEditor
                 {
                     if (xALT != -1)
                     {
-                        Color naprawione = Color.Purple;
-                        buttons[xALT, yALT, zALT].BackColor = naprawione;
+                        buttons[xALT, yALT, zALT].BackColor = Color.Purple;
                     }
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc7 = exc;
-                String a = exc7.StackTrace;
             }
             try
             {
@@ -690,16 +643,12 @@ namespace LayoutEditor
                 {
                     if (x0ALT != -1)
                     {
-                        Color tymczasowe = Color.Orange;
-                        buttons[x0ALT, y0ALT, z0ALT].BackColor = tymczasowe;
+                        buttons[x0ALT, y0ALT, z0ALT].BackColor = Color.Orange;
                     }
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc8 = exc;
-                String a = exc8.StackTrace;
-
             }
             try
             {
@@ -707,15 +656,12 @@ namespace LayoutEditor
                 {
                     if (xSHIFT != -1)
                     {
-                        Color ostatecznie = Color.Blue;
-                        buttons[xSHIFT, ySHIFT, zSHIFT].BackColor = ostatecznie;
+                        buttons[xSHIFT, ySHIFT, zSHIFT].BackColor = Color.Blue;
                     }
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc9 = exc;
-                String a = exc9.StackTrace;
             }
             try
             {
@@ -723,15 +669,12 @@ namespace LayoutEditor
                 {
                     if (x0SHIFT != -1)
                     {
-                        Color zawsze = Color.Yellow;
-                        buttons[x0SHIFT, y0SHIFT, z0SHIFT].BackColor = zawsze;
+                        buttons[x0SHIFT, y0SHIFT, z0SHIFT].BackColor = Color.Yellow;
                     }
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc10 = exc;
-                String a = exc10.StackTrace;
             }
             try
             {
@@ -739,15 +682,12 @@ namespace LayoutEditor
                 {
                     if (x != -1)
                     {
-                        Color dizajn = Color.Red;
-                        buttons[x, y, z].BackColor = dizajn;
+                        buttons[x, y, z].BackColor = Color.Red;
                     }
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc11 = exc;
-                String a = exc11.StackTrace;
             }
             try
             {
@@ -755,15 +695,12 @@ namespace LayoutEditor
                 {
                     if (x0 != -1)
                     {
-                        Color mozesz = Color.Green;
-                        buttons[x0, y0, z0].BackColor = mozesz;
+                        buttons[x0, y0, z0].BackColor = Color.Green;
                     }
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc12 = exc;
-                String a = exc12.StackTrace;
             }
             try
             {
@@ -771,15 +708,12 @@ namespace LayoutEditor
                 {
                     if (x0 != -1)
                     {
-                        Color napraw = Color.Green;
-                        buttons[x0, y0, z0].BackColor = napraw;
+                        buttons[x0, y0, z0].BackColor = Color.Green;
                     }
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                exc13 = exc;
-                String a = exc13.StackTrace;
             }
 
         }
@@ -787,8 +721,7 @@ namespace LayoutEditor
         {
             // The flat index is ix*80 + iy*10 + iz, so layer 1, row 2, column 3 maps to 80 + 20 +
             // 3 = 103. Covering the whole 2x8x10 grid needs at least 160 entries in bevent.
-            Bevent item = bevent[ix * 80 + iy * 10 + iz];
-            return item;
+            return bevent[ix * 80 + iy * 10 + iz];
         }
         private void button9_Click(object sender, EventArgs e)
         {
@@ -841,21 +774,17 @@ namespace LayoutEditor
         }
         private void button2_Click(object sender, EventArgs e)
         {
-            XmlSerializer ser = null;
             FileStream myStream = null;
-            Exception exc = null;
             try
             {
-                ser = new XmlSerializer(typeof(Bevent[]));
+                XmlSerializer ser = new XmlSerializer(typeof(Bevent[]));
                 // FileMode.Create makes layout.xml when it is missing and empties it otherwise.
-                myStream = new FileStream(System.Windows.Forms.Application.StartupPath + @"\layout.xml", FileMode.Create);
+                myStream = new FileStream(Application.StartupPath + @"\layout.xml", FileMode.Create);
                 ser.Serialize(myStream, bevent);
                 myStream.Close();
             }
-            catch (System.Exception exc1)
+            catch (Exception exc)
             {
-                exc = exc1;
-                String a = exc.StackTrace;
                 MessageBox.Show(exc.Message, "ERREUR");
             }
             finally
@@ -872,35 +801,25 @@ namespace LayoutEditor
         private void odczytajXML()
         {
             FileStream myStream = null;
-            System.Exception exc;
-            System.Xml.XmlReader reader = null;
-            System.Xml.Serialization.XmlSerializer ser = null;
-
-            myStream = null;
-            reader = null;
-            exc = null;
             try
             {
-                ser = new System.Xml.Serialization.XmlSerializer(typeof(Bevent[]));
+                XmlSerializer ser = new XmlSerializer(typeof(Bevent[]));
                 // A missing file throws here, before the clear, so bevent keeps its previous
                 // content.
-                myStream = new System.IO.FileStream(System.Windows.Forms.Application.StartupPath + @"\layout.xml", System.IO.FileMode.Open);
+                myStream = new FileStream(Application.StartupPath + @"\layout.xml", FileMode.Open);
                 System.Xml.XmlTextReader textReader = new System.Xml.XmlTextReader(myStream);
                 // With no resolver, external entities and DTDs referenced by the file are not
                 // fetched.
                 textReader.XmlResolver = null;
-                reader = textReader;
                 // A file that fails to deserialize throws here, before the clear, so bevent keeps
                 // its previous content.
-                Bevent[] wczytane = (ser.Deserialize(reader)) as Bevent[];
+                Bevent[] wczytane = ser.Deserialize(textReader) as Bevent[];
                 System.Array.Clear(bevent, 0, bevent.Length);
                 bevent = wczytane;
                 myStream.Close();
             }
-            catch (System.Exception exc1)
+            catch (Exception exc)
             {
-                exc = exc1;
-                String a = exc.StackTrace;
                 MessageBox.Show(exc.Message, "ERREUR");
             }
             finally
