@@ -10,8 +10,8 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// Module1.qu on its own thread, as thread1.RunMonitor runs it, with the webcam stand-in: no
-/// CAMERA_FRAMES is no webcam; otherwise the camera shows the frames drawn here.
+/// Module1.RunMonitor on its own thread, as MonitorWorker.RunMonitor runs it, with the webcam
+/// stand-in: no CAMERA_FRAMES is no webcam; otherwise the camera shows the frames drawn here.
 /// </summary>
 public unsafe class MonitorTests
 {
@@ -98,7 +98,7 @@ public unsafe class MonitorTests
 		block->camera = 1;
 		// Keyboards built by other tests leave their own messages open.
 		Form[] older = Application.OpenForms.Cast<Form>().ToArray();
-		thread1 worker = new thread1 { blink = block };
+		MonitorWorker worker = new MonitorWorker { blink = block };
 		Thread monitor = new Thread(worker.RunMonitor) { IsBackground = true };
 		monitor.Start();
 		Form message = WaitForm("ERREUR", older);

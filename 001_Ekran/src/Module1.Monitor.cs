@@ -61,19 +61,17 @@ internal partial class Module1
 	/// The monitor, on its own background thread: opens the camera, calibrates on the open eyes
 	/// while the countdown screen shows, then watches every frame for blinks.
 	/// </summary>
-	internal static unsafe void qu(bLink* bL)
+	internal static unsafe void RunMonitor(bLink* bL)
 	{
 		CvCapture* capture = OpenCamera(bL, 320, 240);
 		if (capture == null)
 		{
-			BlackBox.getInstance();
 			BlackBox.writeLog("Pas de webcam;");
 			ShowCameraError(bL);
 			ClearCameraFlag(bL);
 			return;
 		}
 		bL->camera = 1;
-		BlackBox.getInstance();
 		BlackBox.writeLog("Webcam ouverte; calibrage");
 		// The screens belong to this thread: it pumps their messages between frames until they close.
 		// Its message queue exists before the first screen enables its timer, so the timer ticks here.
@@ -91,7 +89,6 @@ internal partial class Module1
 		cvSetImageROI(grey, new CvRect(EyeArea));
 		cvCopy(grey, reference, null);
 		cvResetImageROI(grey);
-		BlackBox.getInstance();
 		BlackBox.writeLog("Référence des yeux ouverts prise;");
 		Ekran.InstructionScreen instruction = new Ekran.InstructionScreen();
 		instruction.Show();
@@ -100,7 +97,6 @@ internal partial class Module1
 			NextFrame(bL, capture);
 			Application.DoEvents();
 		}
-		BlackBox.getInstance();
 		BlackBox.writeLog("Détection des clins;");
 		for (;;)
 		{
@@ -152,7 +148,6 @@ internal partial class Module1
 		{
 			open = false;
 			bL->blink = 1;
-			BlackBox.getInstance();
 			BlackBox.writeLog("Clin détecté; corrélation " + percent + "%");
 			ButtonLayoutHelper.getInstance().blink();
 		}

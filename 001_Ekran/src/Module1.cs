@@ -32,34 +32,30 @@ internal partial class Module1
 
 	internal static unsafe CvCapture* OpenCamera(bLink* bL, int width, int height)
 	{
-		CvCapture* result = null;
-		CvCapture* result2;
+		CvCapture* capture = null;
 		try
 		{
-			result = cvCreateCameraCapture(0);
+			capture = cvCreateCameraCapture(0);
 		}
 		catch (Exception)
 		{
 		}
 		// Property ids 3 and 4 are OpenCV's frame width and frame height. If the capture could not
-		// be created, result is still null here.
-		cvSetCaptureProperty(result, 3, width);
-		cvSetCaptureProperty(result, 4, height);
-		_IplImage* result3 = null;
+		// be created, capture is still null here.
+		cvSetCaptureProperty(capture, 3, width);
+		cvSetCaptureProperty(capture, 4, height);
 		// A camera counts as usable only if one frame can actually be read; otherwise null is
 		// returned so the caller can warn that no webcam is connected.
-		result3 = cvQueryFrame(result);
-		if (result3 != null)
+		if (cvQueryFrame(capture) != null)
 		{
-			result2 = result;
+			return capture;
 		}
 		else
 		{
 			// The capture that gives no frame is released, so the device is free again.
-			cvReleaseCapture(&result);
-			result2 = null;
+			cvReleaseCapture(&capture);
+			return null;
 		}
-		return result2;
 	}
 
 	internal static unsafe void ShowCameraError(bLink* bL)
@@ -69,56 +65,38 @@ internal partial class Module1
 
 	internal static unsafe void ClearCameraFlag(bLink* bL)
 	{
-		*((sbyte*)bL + 12) = 0;
+		bL->camera = 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool isB(string temp)
 	{
-		bool result = temp.ToUpper().Equals("/B");
-		return result;
+		return temp.ToUpper().Equals("/B");
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool isW(string temp)
 	{
-		bool result = temp.ToUpper().Equals("/W");
-		return result;
+		return temp.ToUpper().Equals("/W");
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool isO(string temp)
 	{
-		bool result = temp.ToUpper().Equals("/O");
-		return result;
+		return temp.ToUpper().Equals("/O");
 	}
 
 	[STAThread()]
 	internal static int Main(string[] args)
 	{
-		GUI.Form1 form;
-		bool withChart;
-		Exception ex;
-		int result = 0;
-		bool optionO;
-		GUI.podglad pod;
-		GUI.Splash splash = null;
-		form = null;
-		pod = null;
-		ex = null;
-		BlackBox.getInstance();
 		BlackBox.writeLog("Démarrer le programme");
-		withChart = false;
-		optionO = false;
+		bool withChart = false;
+		bool optionO = false;
 		if (args.Length != 0)
 		{
 			// "/L" is honoured only as the first argument and starts the layout editor instead of
 			// the camera program; the other switches may appear anywhere and in any case.
 			if (args[0].ToUpper().Equals("/L"))
 			{
-				Process.Start(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "LayoutEditor.exe"));
-				result = 0;
-				return result;
+				Process.Start(System.IO.Path.Combine(Application.StartupPath, "LayoutEditor.exe"));
+				return 0;
 			}
 			if (Array.Exists(args, isW))
 			{
@@ -126,7 +104,6 @@ internal partial class Module1
 			}
 			if (Array.Exists(args, isB))
 			{
-				BlackBox.getInstance();
 				BlackBox.writeLog("Commencement du journal", true);
 			}
 			if (Array.Exists(args, isO))
@@ -134,46 +111,35 @@ internal partial class Module1
 				optionO = true;
 			}
 		}
-		BlackBox.getInstance();
 		BlackBox.writeLog("Vérification des paramétres: OK; IfWykres = " + withChart);
-		System.Windows.Forms.Application.EnableVisualStyles();
-		System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+		Application.EnableVisualStyles();
+		Application.SetCompatibleTextRenderingDefault(false);
 		try
 		{
-			splash = new GUI.Splash();
-			BlackBox.getInstance();
+			GUI.Splash splash = new GUI.Splash();
 			BlackBox.writeLog("Start créé;");
 			// Run blocks until the splash form closes, so the main form is only built after the
 			// splash has finished.
-			System.Windows.Forms.Application.Run(splash);
-			BlackBox.getInstance();
+			Application.Run(splash);
 			BlackBox.writeLog("Start montré;");
-			form = new GUI.Form1(withChart, optionO);
-			BlackBox.getInstance();
+			GUI.Form1 form = new GUI.Form1(withChart, optionO);
 			BlackBox.writeLog("Form1 créé;");
 			// Form1 stays hidden; the preview window is the one the user sees, while Run(form)
 			// below keeps the message loop alive until Form1 closes.
 			form.Visible = false;
-			pod = new GUI.podglad(form);
-			BlackBox.getInstance();
+			GUI.podglad pod = new GUI.podglad(form);
 			BlackBox.writeLog("Podglad créé;");
 			pod.Show();
-			BlackBox.getInstance();
 			BlackBox.writeLog("Podglad montré;");
-			System.Windows.Forms.Application.Run(form);
-			BlackBox.getInstance();
+			Application.Run(form);
 			BlackBox.writeLog("Form commencé;");
 		}
-		catch (Exception caught)
+		catch (Exception ex)
 		{
-			ex = caught;
-			BlackBox.getInstance();
 			BlackBox.writeLog(ex.Source + " " + ex.StackTrace);
 		}
-		BlackBox.getInstance();
 		// The log is closed on every path except the "/L" early return.
 		BlackBox.closeLog();
-		result = 0;
-		return result;
+		return 0;
 	}
 }

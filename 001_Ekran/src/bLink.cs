@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The block that the monitor (Module1.qu), the chart and the preview share. It lives in unmanaged
+/// The block that the monitor (Module1.RunMonitor), the chart and the preview share. It lives in unmanaged
 /// memory (AllocBlock) and is read by its byte offsets: 12 the camera flag, 61 the blink flag, 1224
 /// the correlation on the chart's scale.
 /// </summary>

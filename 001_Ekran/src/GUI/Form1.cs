@@ -148,7 +148,7 @@ namespace GUI
 		private bool IfRotate;
 
 		/// <summary>
-		/// This stays null unless the designer creates a container, and rw() relies on that check.
+		/// This stays null unless the designer creates a container, and DisposeComponents() relies on that check.
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 		/// <summary>
@@ -162,7 +162,7 @@ namespace GUI
 		/// <summary>
 		/// This is public, so code outside the form can reach the worker directly.
 		/// </summary>
-		public thread1 ActiveWorker;
+		public MonitorWorker ActiveWorker;
 		private System.Windows.Forms.Label label4;
 		private System.Windows.Forms.Panel MouseP;
 		private System.Windows.Forms.TextBox textBox3;
@@ -364,7 +364,7 @@ namespace GUI
 			panele = new System.Windows.Forms.Panel[] { KeyP, MouseP, StartP, panel2, panel3, koniecP };
 
 			bLink* block = bLink.AllocBlock();
-			ActiveWorker = new thread1();
+			ActiveWorker = new MonitorWorker();
 			ActiveWorker.blink = block;
 			if (IfRotate)
 			{
@@ -386,7 +386,7 @@ namespace GUI
 		/// Releases the designer component container. It is guarded because components starts as
 		/// null and stays null if nothing was ever added to it.
 		/// </summary>
-		private void rw()
+		private void DisposeComponents()
 		{
 			if (components != null)
 			{
@@ -397,7 +397,7 @@ namespace GUI
 		{
 			if (disposing)
 			{
-				rw();
+				DisposeComponents();
 			}
 			base.Dispose(disposing);
 		}

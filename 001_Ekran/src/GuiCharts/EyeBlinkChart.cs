@@ -20,29 +20,29 @@ namespace GuiCharts
         /// <summary>
         /// 451 slots, one per even x from 0 to 900, indexed by x / 2.
         /// </summary>
-        private static int[] values = new int[0x1c3];
-        private static bool[] clicks = new bool[0x1c3];
+        private static int[] values = new int[451];
+        private static bool[] clicks = new bool[451];
         private int x;
         private int x0;
         private int y0;
         private volatile int y;
         /// <summary>
-        /// Raw pointer to a native block. It must stay valid while this form ticks, because fields
-        /// are read and written at byte offsets 61 and 1224.
+        /// Raw pointer to a native block. It must stay valid while this form ticks, because its
+        /// blink flag and correlation are read and written.
         /// </summary>
-        private unsafe bLink* bb;
+        private unsafe bLink* block;
         private Graphics g;
         public Pen pioro;
 
-        public unsafe EyeBlinkChart(bLink* bb)
+        public unsafe EyeBlinkChart(bLink* block)
         {
             this.InitializeComponent();
             // Starting x at 900 makes the first tick take the wrap branch. That writes the log and
             // clears the canvas before any sample is taken.
-            this.x = 0x384;
+            this.x = 900;
             this.y0 = 0;
             this.x0 = 0;
-            this.bb = bb;
+            this.block = block;
             // Drawing goes straight to the picture box. The Paint handler is empty, so the chart
             // reappears only when the next tick redraws it.
             this.g = this.pictureBox1.CreateGraphics();
@@ -83,7 +83,7 @@ namespace GuiCharts
             base.SuspendLayout();
             this.pictureBox1.Location = new Point(5, 7);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(0x385, 0x105);
+            this.pictureBox1.Size = new Size(901, 261);
             this.pictureBox1.TabIndex = 0;
             this.pictureBox1.TabStop = false;
             this.pictureBox1.Click += new EventHandler(this.pictureBox1_Click);
@@ -92,7 +92,7 @@ namespace GuiCharts
             this.timer1.Tick += new EventHandler(this.timer1_Tick);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x38f, 0x111);
+            base.ClientSize = new Size(911, 273);
             base.Controls.Add(this.pictureBox1);
             base.Name = "wykres";
             this.Text = "diagramme";
@@ -108,7 +108,7 @@ namespace GuiCharts
             System.IO.StreamWriter sw = null;
             // At the end of a sweep, all 451 samples go to wykres.log as "value flag" lines. The
             // file is replaced each time, then x resets and the canvas is cleared.
-            if (this.x < 0x384)
+            if (this.x < 900)
             {
                 this.x += 2;
             }
@@ -174,7 +174,7 @@ namespace GuiCharts
             this.g.DrawString("7.5s", this.font, this.brush, 300f, 16f);
             this.g.DrawLine(this.pioro, 400, 20, 400, 10);
             this.g.DrawString("10s", this.font, this.brush, 400f, 16f);
-            this.g.DrawLine(this.pioro, 0x1f4, 20, 0x1f4, 10);
+            this.g.DrawLine(this.pioro, 500, 20, 500, 10);
             this.g.DrawString("12.5s", this.font, this.brush, 500f, 16f);
             this.g.DrawLine(this.pioro, 600, 20, 600, 10);
             this.g.DrawString("15s", this.font, this.brush, 600f, 16f);
@@ -190,9 +190,9 @@ namespace GuiCharts
             this.g.DrawEllipse(this.pioro, 730, 230, 20, 20);
             this.g.DrawString("Clin détecté ", this.font, this.brush, 755f, 233f);
             // The flag is read and then zeroed, so one detection marks a single sample.
-            clicks[this.x / 2] = (*((byte*)this.bb + 61)) != 0;
-            *((sbyte*)((byte*)this.bb + 61)) = 0;
-            this.y = *((int*)((byte*)this.bb + 1224));
+            clicks[this.x / 2] = this.block->blink != 0;
+            this.block->blink = 0;
+            this.y = this.block->correlation;
             values[this.x / 2] = this.y;
             this.pioro = Pens.Red;
             // The whole sweep from 0 to x is redrawn on every tick; its first point has no previous one.
@@ -208,12 +208,12 @@ namespace GuiCharts
                 this.y = values[i / 2];
                 // Values of 201 or more are skipped and not kept as the previous point. The line
                 // then joins the last in-range value to the next one.
-                if (this.y < 0xc9)
+                if (this.y < 201)
                 {
                     this.g.DrawLine(this.pioro, i - 1, this.y0 + 10, i + 2, this.y + 10);
                 }
                 this.x0 = this.x;
-                if (this.y < 0xc9)
+                if (this.y < 201)
                 {
                     this.y0 = this.y;
                 }
