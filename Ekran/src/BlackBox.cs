@@ -9,18 +9,8 @@ using System.Windows.Forms;
 /// </summary>
 public class BlackBox
 {
-	private static BlackBox instance;
 	private static StreamWriter journal;
 	private static System.Collections.Generic.List<string> pending = new System.Collections.Generic.List<string>();
-
-	public static BlackBox getInstance()
-	{
-		if (instance == null)
-		{
-			instance = new BlackBox();
-		}
-		return instance;
-	}
 
 	public static void writeLog(string text)
 	{

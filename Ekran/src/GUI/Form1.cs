@@ -148,7 +148,8 @@ namespace GUI
 		private bool IfRotate;
 
 		/// <summary>
-		/// This stays null unless the designer creates a container, and DisposeComponents() relies on that check.
+		/// This stays null unless the designer creates a container, and DisposeComponents() relies
+		/// on that check.
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 		/// <summary>
